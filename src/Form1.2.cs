@@ -116,7 +116,7 @@ namespace TachoReaderConfigurator
             serialText = label_SerialNumber.Text;
 
             // configuration version
-            deviceConfiguration = config[88] == 2 ? DeviceConfiguration.Inspection : DeviceConfiguration.Driving;
+            deviceConfiguration = config[88] == 2 ? DeviceConfiguration.Inspection : DeviceConfiguration.Client;
 
             SetDeviceSpecificationLook(deviceType);
 

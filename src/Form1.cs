@@ -251,7 +251,7 @@ namespace TachoReaderConfigurator
         public string button_SetDefaultText;
         public string button_SaveSettingsText;
         public string label_FooterText;
-        public static string label_SerialNumberTextText;
+        public string label_SerialNumberTextText;
         public string label_FirmwareVersionTextText;
         public string tabControl_MainInfoText;
         public string text_DeviceMemoryText;
@@ -286,25 +286,25 @@ namespace TachoReaderConfigurator
         public string checkBox_RevolutionsVdoText;
         public string label_ExtensionTextText;
         public string label_FormatNameFileTextText;
-        public static string label_FunctionsListText;
-        public static string label_FunctionsLocked;
-        public static string label_FunctionsUnlocked;
-        public static string label_UnlockCodeText;
-        public static string label_UniqueIdTextText;
-        public static string button_UnlockText;
-        public static string button_CancelText;
-        public static string form_UnlockText;
+        public string label_FunctionsListText;
+        public string label_FunctionsLocked;
+        public string label_FunctionsUnlocked;
+        public string label_UnlockCodeText;
+        public string label_UniqueIdTextText;
+        public string button_UnlockText;
+        public string button_CancelText;
+        public string form_UnlockText;
         public string text_UnmountDeviceInfo;
-        public static string label_GetUnlockCodeText;
-        public static string label_GetUnlockCodeContactTextMail;
-        public static string label_GetUnlockCodeContactTextPhone;
+        public string label_GetUnlockCodeText;
+        public string label_GetUnlockCodeContactTextMail;
+        public string label_GetUnlockCodeContactTextPhone;
         public string label_NewFunctionsActiveText;
         public string label_NewFunctionsUnactiveText;
-        public static string text_mailtoText;
+        public string text_mailtoText;
 
         public string button_NewFunctionsActivateText;
-        public static string label_ActivationFormText;
-        public static string label_EnterActivationCodeText;
+        public string label_ActivationFormText;
+        public string label_EnterActivationCodeText;
 
         public string label_FormatNameFileFrench;
         #endregion
