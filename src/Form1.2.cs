@@ -568,7 +568,7 @@ namespace TachoReaderConfigurator
 
             // init language combo
             InitLanguageSelection(LanguageName);
-            comboBox_LanguageSelect.SelectedItem = LanguageName;
+            comboBox_LanguageSelect.SelectedValue = LanguageName;
 
             EnableDateChecking();
             VerifySettingsTimeRange();
