@@ -111,9 +111,6 @@ namespace TachoReaderConfigurator
                     this.label_EnterActivationCodeText = "Wpisz otrzymany kod aktywacyjny (32 znaki)";
                     this.label_FormatNameFileFrench = "Francuski";
                     break;
-                // This branch does not assign radioButton_LastReadText. That field keeps whatever
-                // value it held before this call, from the field's initial value or from an
-                // earlier call with another language.
                 case "sl-SI":
                     this.label_DataToReadText = "Podatki, ki si jih lahko presnamete";
                     this.checkBox_InterfaceVersionText = "Različica vmesnika";
@@ -175,6 +172,7 @@ namespace TachoReaderConfigurator
                     this.checkBox_RevolutionsVdoText = "Profil hitrosti kroženja motorja";
                     this.label_ExtensionTextText = "Vrsta datoteke";
                     this.label_FormatNameFileTextText = "Oblika imena datoteke";
+                    this.radioButton_LastReadText = "Od zadnjega prenosa";
                     this.radioButton_LastReadByTachoText = "Od zadnjega prenosa po stanju v tahografu";
                     this.label_FunctionsListText = "Podpora pametnih tahografov";
                     this.form_UnlockText = "Aktiviranje podpore pametnih tahografov";
