@@ -263,6 +263,10 @@ namespace TachoReaderConfigurator
                 else comboBox_ExtensionSelect.Enabled = true;
             }
 
+            // The loop above enables tab 3's range controls again, so the select button's lock is
+            // applied anew.
+            if (checkBox_EnableSelectButton.Checked) SetControlsAccordingToSelectButtonCheckbox();
+
             // The range check runs before checking is re-enabled, so the error labels reflect the
             // loaded values.
             VerifySettingsTimeRange();
