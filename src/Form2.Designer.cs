@@ -80,7 +80,7 @@ namespace TachoReaderConfigurator
             this.textBox_UniqueId.Name = "textBox_UniqueId";
             this.textBox_UniqueId.ReadOnly = true;
             this.textBox_UniqueId.Size = new System.Drawing.Size(340, 22);
-            this.textBox_UniqueId.TabIndex = 0;
+            this.textBox_UniqueId.TabIndex = 1;
             // 
             // button_CopyId
             // 
@@ -90,7 +90,7 @@ namespace TachoReaderConfigurator
             this.button_CopyId.Location = new System.Drawing.Point(366, 130);
             this.button_CopyId.Name = "button_CopyId";
             this.button_CopyId.Size = new System.Drawing.Size(28, 28);
-            this.button_CopyId.TabIndex = 1;
+            this.button_CopyId.TabIndex = 2;
             this.button_CopyId.Click += new System.EventHandler(this.button_CopyId_Click);
             // 
             // label_GetUnlockCode
@@ -104,7 +104,7 @@ namespace TachoReaderConfigurator
             this.linkLabel_Mail.AutoSize = true;
             this.linkLabel_Mail.Location = new System.Drawing.Point(20, 225);
             this.linkLabel_Mail.Name = "linkLabel_Mail";
-            this.linkLabel_Mail.TabIndex = 2;
+            this.linkLabel_Mail.TabIndex = 3;
             this.linkLabel_Mail.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_Mail_LinkClicked);
             // 
             // label_Phone
@@ -126,7 +126,7 @@ namespace TachoReaderConfigurator
             this.textBox_UnlockCode.MaxLength = 32;
             this.textBox_UnlockCode.Name = "textBox_UnlockCode";
             this.textBox_UnlockCode.Size = new System.Drawing.Size(340, 22);
-            this.textBox_UnlockCode.TabIndex = 3;
+            this.textBox_UnlockCode.TabIndex = 0;
             // 
             // label_EnterActivationCode
             // 
