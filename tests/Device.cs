@@ -58,6 +58,10 @@ namespace TachoReaderConfigurator.Tests
             Exception error = null;
             Thread thread = new Thread(() =>
             {
+                // An error inside a dialog's message loop fails the test instead of opening the
+                // exception dialog, which nothing would answer.
+                ThreadExceptionEventHandler failed = (s, e) => error = error ?? e.Exception;
+                Application.ThreadException += failed;
                 HashSet<Form> answered = new HashSet<Form>();
                 System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer { Interval = 50 };
                 answerer.Tick += (s, e) => AnswerDialogs(answered);
@@ -77,6 +81,7 @@ namespace TachoReaderConfigurator.Tests
                 }
                 catch (Exception e) { error = e; }
                 answerer.Dispose();
+                Application.ThreadException -= failed;
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
