@@ -39,7 +39,7 @@ namespace FlatTabControl
         public string InfoText
         {
             get { return infoText; }
-            set { infoText = value ?? ""; this.Invalidate(); }
+            set { infoText = value; this.Invalidate(); }
         }
 
         /// <summary>
