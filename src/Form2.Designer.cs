@@ -50,10 +50,10 @@ namespace TachoReaderConfigurator
             // 
             // label_ActivationForm
             // 
-            this.label_ActivationForm.AutoSize = true;
             this.label_ActivationForm.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold);
             this.label_ActivationForm.Location = new System.Drawing.Point(20, 15);
             this.label_ActivationForm.Name = "label_ActivationForm";
+            this.label_ActivationForm.Size = new System.Drawing.Size(374, 45);
             // 
             // label_FunctionsList
             // 
