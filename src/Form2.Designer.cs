@@ -54,6 +54,7 @@ namespace TachoReaderConfigurator
             this.label_ActivationForm.Location = new System.Drawing.Point(20, 15);
             this.label_ActivationForm.Name = "label_ActivationForm";
             this.label_ActivationForm.Size = new System.Drawing.Size(374, 45);
+            this.label_ActivationForm.UseMnemonic = false;
             // 
             // label_FunctionsList
             // 
