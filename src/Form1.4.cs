@@ -28,6 +28,7 @@ namespace TachoReaderConfigurator
             comboBox_LanguageSelect.DisplayMember = "Value";
             /* Save keys from values parameters */
             comboBox_LanguageSelect.ValueMember = "Key";
+            comboBox_LanguageSelect.SelectedIndex = -1;
             /* Re-Register value change listener */
             comboBox_LanguageSelect.SelectedValueChanged += new System.EventHandler(comboBox_language_select_SelectedIndexChanged);
 

@@ -207,6 +207,25 @@ namespace TachoReaderConfigurator.Tests
         }
 
         [Fact]
+        public void StartInTheFirstListedLanguageShowsTheActivation()
+        {
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = new System.Globalization.CultureInfo("cs-CZ");
+            try
+            {
+                Device.Run(Device.Config(), form =>
+                {
+                    Assert.Equal("cs-CZ", Form1.LanguageName);
+                    Assert.True(form.Find<Button>("button_NewFunctionsActivate").Visible);
+                    Assert.Equal(form.label_NewFunctionsUnactiveText, form.Find<Label>("label_InteligentTachographsText").Text);
+                });
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null;
+            }
+        }
+
+        [Fact]
         public void ActivationWritesNothingWithoutAFullCode()
         {
             Device.Run(Device.Config(), form =>
