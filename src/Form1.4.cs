@@ -51,9 +51,9 @@ namespace TachoReaderConfigurator
             for (int i = 0; i < LanguageTable.GetLength(0); i++)
             {
                 // Only the first three characters of langName are compared, so "de-AT" matches a
-                // "de-DE" row through "de-". The first matching row in the table wins. langName
-                // must be non-null and at least three characters long, or Substring throws.
-                if (LanguageTable[i, 1].Contains(langName.Substring(0, 3)))
+                // "de-DE" row through "de-". The first matching row in the table wins. A shorter
+                // langName is padded with '-', so "de" matches through "de-" and "" matches no row.
+                if (LanguageTable[i, 1].Contains(langName.PadRight(3, '-').Substring(0, 3)))
                 {
                     // Returns the full code from the table, not the caller's string.
                     return LanguageTable[i, 1];

@@ -194,6 +194,8 @@ namespace TachoReaderConfigurator.Tests
                 Assert.Equal("de-DE", form.GetSupportedLanguage("de-AT"));
                 Assert.Equal("sr-Latn-RS", form.GetSupportedLanguage("sr-Cyrl-RS"));
                 Assert.Equal("en-US", form.GetSupportedLanguage("ja-JP"));
+                Assert.Equal("de-DE", form.GetSupportedLanguage("de"));
+                Assert.Equal("en-US", form.GetSupportedLanguage(""));
 
                 string[] radios = { "LastRead1", "LastReadTacho1", "FromTo1", "LastNDays1", "ReadAll1" };
                 form.SetControlsCultureText("de-DE");
