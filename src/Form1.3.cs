@@ -286,7 +286,7 @@ namespace TachoReaderConfigurator
         }
 
         /// <summary>
-        /// Divides by 1024 per step and keeps at most one decimal; 1536 gives "1.5 KB".
+        /// Divides by 1024 per step, up to GB, and keeps at most one decimal; 1536 gives "1.5 KB".
         /// </summary>
         private string FileSizeToString(double size)
         {
@@ -295,7 +295,7 @@ namespace TachoReaderConfigurator
             while ((size >= 1024) && (++i < suffix.Length))
                 size /= 1024;
 
-            return String.Format("{0:0.#} {1}", size, suffix[i]);
+            return String.Format("{0:0.#} {1}", size, suffix[Math.Min(i, suffix.Length - 1)]);
         }
 
         private void timer1_Tick(object sender, EventArgs e)

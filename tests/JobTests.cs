@@ -138,6 +138,7 @@ namespace TachoReaderConfigurator.Tests
                 Assert.StartsWith(form.text_DeviceMemoryText, bar.Text);
                 Assert.Contains("% " + form.text_DeviceMemoryUsedText + " (", bar.Text);
                 Assert.Equal((int)(100.0 * (drive.TotalSize - drive.TotalFreeSpace) / drive.TotalSize + 0.5), bar.Value);
+                Assert.Equal("1024 GB", form.Call("FileSizeToString", 1024.0 * 1024 * 1024 * 1024));
             });
         }
 
