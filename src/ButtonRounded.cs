@@ -143,6 +143,7 @@ namespace TachoReaderConfigurator
                     backColor = this.BackColor;
                     borderColor = this.FlatAppearance.BorderColor;
                     foreColor = this.ForeColor;
+                    fill = true;
                 }
                 else
                 {
@@ -200,7 +201,7 @@ namespace TachoReaderConfigurator
             e.Graphics.FillRectangle(br1, backRect);
 
             // Get button rect
-            Rectangle rect = e.ClipRectangle;
+            Rectangle rect = this.ClientRectangle;
             // The button is shrunk by the border size so a thick outline pen is not clipped at the
             // edges.
             rect.Inflate(-1 * this.FlatAppearance.BorderSize,-1 * this.FlatAppearance.BorderSize);
@@ -228,7 +229,7 @@ namespace TachoReaderConfigurator
             format.LineAlignment = StringAlignment.Center;
 
             // Draw text on rect
-            e.Graphics.DrawString(this.Text, this.Font, br3, e.ClipRectangle, format);
+            e.Graphics.DrawString(this.Text, this.Font, br3, this.ClientRectangle, format);
 
             // Clean up
             br1.Dispose();

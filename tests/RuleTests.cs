@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,6 +18,18 @@ namespace TachoReaderConfigurator.Tests
         {
             Array.Copy(values, 0, config, index, values.Length);
             return config;
+        }
+
+        private static Bitmap Paint(Control control, Rectangle clip)
+        {
+            Bitmap bitmap = new Bitmap(control.Width, control.Height);
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.SetClip(clip);
+                typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(control, new object[] { new PaintEventArgs(graphics, clip) });
+            }
+            return bitmap;
         }
 
         private static byte[] Section(Form1 form, int section)
@@ -274,6 +287,32 @@ namespace TachoReaderConfigurator.Tests
                 Assert.Contains(Device.Messages, m => m.Contains(form.text_ConfigFileSaveQuestionText));
                 Assert.False(form.Visible);
                 Assert.Equal(Device.Config(), File.ReadAllBytes(Device.ConfigPath));
+            });
+        }
+
+        [Fact]
+        public void RoundedButtonPaintsItsWholeBody()
+        {
+            Device.Run(Device.Config(), form =>
+            {
+                Button button = form.Find<Button>("button_SetDefault");
+                Rectangle whole = button.ClientRectangle;
+                Bitmap filled = Paint(button, whole);
+                int y = whole.Height / 2;
+
+                // Back from an outline look painted once, the body is filled again.
+                PropertyInfo filledArea = button.GetType().GetProperty("FilledArea");
+                filledArea.SetValue(button, false);
+                Assert.NotEqual(filled.GetPixel(8, y), Paint(button, whole).GetPixel(8, y));
+                filledArea.SetValue(button, true);
+                Assert.Equal(filled.GetPixel(8, y), Paint(button, whole).GetPixel(8, y));
+
+                // A repaint of the right half draws there what a whole repaint draws.
+                Rectangle right = new Rectangle(whole.Width / 2, 0, whole.Width - whole.Width / 2, whole.Height);
+                Bitmap part = Paint(button, right);
+                for (int x = right.Left; x < right.Right; x++)
+                    for (y = 0; y < whole.Height; y++)
+                        Assert.Equal(filled.GetPixel(x, y), part.GetPixel(x, y));
             });
         }
     }
