@@ -282,7 +282,6 @@ namespace TachoReaderConfigurator
 
                 graphics.FillRectangle(brush, clipRectangle);
             }
-            graphics.Dispose();
         }
 
         /// <summary>
@@ -714,11 +713,12 @@ namespace TachoReaderConfigurator
               form.SetUnlockCodeText(UnlockCode);
 
             if ((this.AvailableFunctions & (byte)FunctionIndex.FunctionT1) != (byte)Function.Enabled)
-                return;
+            { form.Dispose(); return; }
 
             form.SetLocales();
             DialogResult result = form.ShowDialog();
             this.UnlockCode = form.UnlockCode;
+            form.Dispose();
 
             // Only a 32-character code leads to a save. EnableSaveOption comes first because
             // PerformClick does nothing on a disabled button.

@@ -29,9 +29,9 @@ namespace TachoReaderConfigurator
 
             //Define all rectangles
             Rectangle rect = new Rectangle(this.ClientRectangle.X + 2, this.ClientRectangle.Y + 2, this.Width - 4, this.Height - 4);
-            // The fill width scales Width by Value/Maximum. For example, Width 200, Value 30 and
-            // Maximum 120 give 50 px. Maximum must not be zero or this division throws.
-            Rectangle rectFill = new Rectangle(this.ClientRectangle.X + 2, this.ClientRectangle.Y + 2, (this.Width) * this.Value / this.Maximum, this.Height - 4);
+            // The fill width scales the track's width by Value/Maximum. For example, Width 204,
+            // Value 30 and Maximum 120 give 50 px. Maximum must not be zero or this division throws.
+            Rectangle rectFill = new Rectangle(this.ClientRectangle.X + 2, this.ClientRectangle.Y + 2, (this.Width - 4) * this.Value / this.Maximum, this.Height - 4);
 
             //Define all brushes
             Brush br1 = new SolidBrush(Color.LightGray);
@@ -53,7 +53,8 @@ namespace TachoReaderConfigurator
             Brush br3 = new SolidBrush(fontColor);
             // Draws the inherited Text property, not ForText, so ForText has no effect on what
             // this method paints.
-            e.Graphics.DrawString(this.Text, new Font("Segoe UI", 8.0F, FontStyle.Bold), br3, rectText, textFormat);
+            using (Font font = new Font("Segoe UI", 8.0F, FontStyle.Bold))
+                e.Graphics.DrawString(this.Text, font, br3, rectText, textFormat);
 
             //Clean up...
             br3.Dispose();
