@@ -44,9 +44,9 @@ namespace TachoReaderConfigurator
 
             fill = this.Filled;
 
-            this.MouseDown += new MouseEventHandler(ButtonLastest_MouseDown);
-            this.MouseEnter += new EventHandler(ButtonLastest_MouseEnter);
-            this.MouseLeave += new EventHandler(ButtonLastest_MouseLeave);
+            this.MouseDown += new MouseEventHandler(ButtonRounded_MouseDown);
+            this.MouseEnter += new EventHandler(ButtonRounded_MouseEnter);
+            this.MouseLeave += new EventHandler(ButtonRounded_MouseLeave);
         }
 
         public Color DisableBorderColor
@@ -70,7 +70,7 @@ namespace TachoReaderConfigurator
         /// <summary>
         /// Mouse down event
         /// </summary>
-        private void ButtonLastest_MouseDown(object sender, MouseEventArgs e)
+        private void ButtonRounded_MouseDown(object sender, MouseEventArgs e)
         {
             pressed = true;
         }
@@ -78,7 +78,7 @@ namespace TachoReaderConfigurator
         /// <summary>
         /// Mouse enter event
         /// </summary>
-        private void ButtonLastest_MouseEnter(object sender, EventArgs e)
+        private void ButtonRounded_MouseEnter(object sender, EventArgs e)
         {
             above = true;
         }
@@ -86,7 +86,7 @@ namespace TachoReaderConfigurator
         /// <summary>
         /// Mouse leave event
         /// </summary>
-        private void ButtonLastest_MouseLeave(object sender, EventArgs e)
+        private void ButtonRounded_MouseLeave(object sender, EventArgs e)
         {
             above = false;
         }

@@ -776,7 +776,7 @@ namespace TachoReaderConfigurator
             this.button_NewFunctionsActivate.TabIndex = 75;
             this.button_NewFunctionsActivate.Text = "Aktywuj";
             this.button_NewFunctionsActivate.UseVisualStyleBackColor = false;
-            this.button_NewFunctionsActivate.Click += new System.EventHandler(this.buttonRounded1_Click);
+            this.button_NewFunctionsActivate.Click += new System.EventHandler(this.button_NewFunctionsActivate_Click);
             // 
             // button_SetDefault
             // 

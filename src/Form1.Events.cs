@@ -120,10 +120,10 @@ namespace TachoReaderConfigurator
         /// </summary>
         private void checkBox_SpecialDataVdoSectionChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox_SpecialDataVdo = sender as CheckBox;
-            int index = GetIndexOfControls(checkBox_SpecialDataVdo.Name);
+            CheckBox checkBox_SubOption = sender as CheckBox;
+            int index = GetIndexOfControls(checkBox_SubOption.Name);
 
-            CheckBox checkBox_SpecialDataVdo1 =
+            CheckBox checkBox_SpecialDataVdo =
                 this.Controls.Find("checkBox_SpecialDataVdo" + index, true)[0] as CheckBox;
 
             CheckBox checkBox_DetailedSpeedVdo =
@@ -137,12 +137,12 @@ namespace TachoReaderConfigurator
 
             if (checkBox_DetailedSpeedVdo.Checked || checkBox_SpeedLast168hVdo.Checked || checkBox_RevolutionsVdo.Checked)
             {
-                checkBox_SpecialDataVdo1.Checked = true;
+                checkBox_SpecialDataVdo.Checked = true;
                 return;
             }
             else
             {
-                checkBox_SpecialDataVdo1.Checked = false;
+                checkBox_SpecialDataVdo.Checked = false;
                 return;
             }
         }
@@ -682,7 +682,7 @@ namespace TachoReaderConfigurator
             }
         }
 
-        private void buttonRounded1_Click(object sender, EventArgs e)
+        private void button_NewFunctionsActivate_Click(object sender, EventArgs e)
         {
             Form2 form = new Form2();
             // Used when no available T1 or T3 function is still locked.
@@ -787,19 +787,19 @@ namespace TachoReaderConfigurator
         /// </summary>
         private void CheckDateRangeError(object sender)
         {
-            DateTimePicker dateTimePicker_ReadFrom = sender as DateTimePicker;
-            int index = GetIndexOfControls(dateTimePicker_ReadFrom.Name);
+            DateTimePicker dateTimePicker_Changed = sender as DateTimePicker;
+            int index = GetIndexOfControls(dateTimePicker_Changed.Name);
 
-            DateTimePicker dateTimePicker_ReadFrom1 =
+            DateTimePicker dateTimePicker_ReadFrom =
                     this.Controls.Find("dateTimePicker_ReadFrom" + index,
                     true)[0] as DateTimePicker;
-            DateTimePicker dateTimePicker_ReadTo1 =
+            DateTimePicker dateTimePicker_ReadTo =
                 this.Controls.Find("dateTimePicker_ReadTo" + index, true)[0] as DateTimePicker;
             Label label_DateRangeError =
                 this.Controls.Find("label_DateRangeError" + index, true)[0] as Label;
 
-            DateTime FromMidnight = GetTimeAtMidnight(dateTimePicker_ReadFrom1);
-            DateTime ToMidnight = GetTimeAtMidnight(dateTimePicker_ReadTo1);
+            DateTime FromMidnight = GetTimeAtMidnight(dateTimePicker_ReadFrom);
+            DateTime ToMidnight = GetTimeAtMidnight(dateTimePicker_ReadTo);
 
             if (DateTimeToUnixTimestamp(FromMidnight) > DateTimeToUnixTimestamp(ToMidnight))
             {

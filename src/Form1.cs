@@ -402,10 +402,10 @@ namespace TachoReaderConfigurator
                     return false;
                 }
 
-                long lenght = new FileInfo(configFilePath).Length;
+                long length = new FileInfo(configFilePath).Length;
                 // Only files of the accepted sizes are read. On any other length this returns
                 // false and leaves config as it was.
-                if (lenght != TotalConfigSize && lenght != NormalConfigSize)
+                if (length != TotalConfigSize && length != NormalConfigSize)
                     return false;
 
                 config = File.ReadAllBytes(configFilePath);
@@ -440,10 +440,10 @@ namespace TachoReaderConfigurator
             int numberOfSections = ((Int32)type == (Int32)DeviceType.Trc ? TrcTabNumber : TrbTabNumber);
                         
             // check if module's interface can be accepted
-            byte functions = config[DeviceFunctionIndex - 1];
+            byte interfaceVersion = config[DeviceFunctionIndex - 1];
             // Only interface values 1 (G2V1) and 2 (G2V2) are accepted, matching
             // READ_SMART_TACHO_G2V1 and READ_SMART_TACHO_G2V2.
-            if(functions != 1 && functions != 2) // G2 version v1 or v2 - correct
+            if(interfaceVersion != 1 && interfaceVersion != 2) // G2 version v1 or v2 - correct
                 return false;
 
             // Only the sections the device type uses are checked. The copied fourth section is not
