@@ -24,7 +24,7 @@ namespace TachoReaderConfigurator
             {
                 RadioButton radioButton_FromTo;
                 Label label_DateRangeError;
-                int amountOfTabPages = deviceType == DeviceType.Trb ? 3 : 3;
+                int amountOfTabPages = deviceType == DeviceType.Trb ? TrbTabNumber : TrcTabNumber;
                 for (int i = 1; i <= amountOfTabPages; i++)
                 {
                     radioButton_FromTo = this.Controls.Find("radioButton_FromTo" + i,
@@ -159,7 +159,7 @@ namespace TachoReaderConfigurator
             //If the language has been changed remember the current configuration
             if (!String.Equals(language, LanguageName, StringComparison.OrdinalIgnoreCase))
             {
-                Form1.LanguageName = String.Copy(language);
+                Form1.LanguageName = language;
                 byte[] configurationBuffer = new byte[TotalConfigSize];
                 this.ControlsToConfig(ref configurationBuffer);
                 this.DisableDateChecking();
@@ -275,12 +275,10 @@ namespace TachoReaderConfigurator
 
         private void tabPage_Paint(object sender, PaintEventArgs e)
         {
-            System.Drawing.Graphics graphics = e.Graphics;
-            System.Drawing.Rectangle clipRectangle = e.ClipRectangle;
             using (SolidBrush brush = new SolidBrush(Color.FromArgb(228, 228, 228)))
             {
 
-                graphics.FillRectangle(brush, clipRectangle);
+                e.Graphics.FillRectangle(brush, e.ClipRectangle);
             }
         }
 
@@ -722,7 +720,7 @@ namespace TachoReaderConfigurator
 
             // Only a 32-character code leads to a save. EnableSaveOption comes first because
             // PerformClick does nothing on a disabled button.
-            if (result == DialogResult.OK && this.UnlockCode.Length == 32)
+            if (result == DialogResult.OK && this.UnlockCode.Length == 2 * UnlockCodeSize)
             {
                 EnableSaveOption(true);
                 this.button_SaveSettings.PerformClick();

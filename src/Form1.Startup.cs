@@ -17,8 +17,8 @@ namespace TachoReaderConfigurator
         private string UniqueId = "";
         private string UnlockCode = "";
 
-        private byte[] newConfig = new byte[126];
-        private byte[] currentConfig = new byte[126];
+        private byte[] newConfig = new byte[TotalConfigSize];
+        private byte[] currentConfig = new byte[TotalConfigSize];
 
         private UInt32 DATA_TRTP1 = 0x00000001;
         private UInt32 DATA_TRTP2 = 0x00000002;
@@ -48,7 +48,7 @@ namespace TachoReaderConfigurator
 
             // Byte 80 selects the device type: only the value 2 means Trb, and every other value,
             // including 0, is treated as Trc.
-            if (config[80] == 2) deviceType = DeviceType.Trb;
+            if (config[DeviceInfoIndex] == 2) deviceType = DeviceType.Trb;
             else deviceType = DeviceType.Trc;
 
             tabControl_Main.ShowHelpImage = deviceType == DeviceType.Trb;
@@ -121,14 +121,14 @@ namespace TachoReaderConfigurator
             SetDeviceSpecificationLook(deviceType);
 
             // set unique id for unlocking purpose
-            UniqueId = BitConverter.ToString(config, UniqueIdIndex, 16).Replace("-", "");
+            UniqueId = BitConverter.ToString(config, UniqueIdIndex, UniqueIdSize).Replace("-", "");
 
-            AvailableFunctions = config[89];
-            UnlockedFunctions = config[90];
+            AvailableFunctions = config[DeviceFunctionIndex];
+            UnlockedFunctions = config[DeviceFunctionIndex + 1];
 
             // Only sections 1-3 are loaded into controls, although the configuration holds four
             // sections.
-            int activeSectionCount = deviceType == DeviceType.Trb ? 3 : 3;
+            int activeSectionCount = deviceType == DeviceType.Trb ? TrbTabNumber : TrcTabNumber;
             for (int section = 1; section <= activeSectionCount; section++)
             {
                 // Each section starts at a multiple of SectionSize. Within it, bytes 0-3 hold the
@@ -141,46 +141,46 @@ namespace TachoReaderConfigurator
 
                 // read settings
                 CheckBox check_TRTP0 = this.Controls.Find("checkBox_InterfaceVersion" + section, true)[0] as CheckBox;
-                check_TRTP0.Checked = (sensitivity & DATA_TRTP0) > 0 ? true : false;
+                check_TRTP0.Checked = (sensitivity & DATA_TRTP0) > 0;
                 check_TRTP0.CheckState = (sensitivity & DATA_TRTP0) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
                 CheckBox check_TRTP1 = this.Controls.Find("checkBox_GeneralInfo" + section, true)[0] as CheckBox;
-                check_TRTP1.Checked = (sensitivity & DATA_TRTP1) > 0 ? true : false;
+                check_TRTP1.Checked = (sensitivity & DATA_TRTP1) > 0;
                 check_TRTP1.CheckState = (sensitivity & DATA_TRTP1) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
                 CheckBox check_TRTP3 = this.Controls.Find("checkBox_EventsAndFailures" + section, true)[0] as CheckBox;
-                check_TRTP3.Checked = (sensitivity & DATA_TRTP3) > 0 ? true : false;
+                check_TRTP3.Checked = (sensitivity & DATA_TRTP3) > 0;
                 check_TRTP3.CheckState = (sensitivity & DATA_TRTP3) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
                 CheckBox check_TRTP5 = this.Controls.Find("checkBox_TechnicalData" + section, true)[0] as CheckBox;
-                check_TRTP5.Checked = (sensitivity & DATA_TRTP5) > 0 ? true : false;
+                check_TRTP5.Checked = (sensitivity & DATA_TRTP5) > 0;
                 check_TRTP5.CheckState = (sensitivity & DATA_TRTP5) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
                 CheckBox check_TRTP2 = this.Controls.Find("checkBox_Actions" + section, true)[0] as CheckBox;
-                check_TRTP2.Checked = (sensitivity & DATA_TRTP2) > 0 ? true : false;
+                check_TRTP2.Checked = (sensitivity & DATA_TRTP2) > 0;
                 check_TRTP2.CheckState = (sensitivity & DATA_TRTP2) > 0 ? CheckState.Checked : CheckState.Unchecked;
                 // The Actions box decides whether this section's range, day and read-type controls
                 // are enabled.
                 enable = check_TRTP2.Checked;
 
                 CheckBox check_TRTP4 = this.Controls.Find("checkBox_DetailedDataSpeed" + section, true)[0] as CheckBox;
-                check_TRTP4.Checked = (sensitivity & DATA_TRTP4) > 0 ? true : false;
+                check_TRTP4.Checked = (sensitivity & DATA_TRTP4) > 0;
                 check_TRTP4.CheckState = (sensitivity & DATA_TRTP4) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
                 CheckBox check_TRTP6 = this.Controls.Find("checkBox_ReadDriverCard" + section, true)[0] as CheckBox;
-                check_TRTP6.Checked = (sensitivity & DATA_TRTP6) > 0 ? true : false;
+                check_TRTP6.Checked = (sensitivity & DATA_TRTP6) > 0;
                 check_TRTP6.CheckState = (sensitivity & DATA_TRTP6) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
                 CheckBox check_TRTP12 = this.Controls.Find("checkBox_DetailedSpeedVdo" + section, true)[0] as CheckBox;
-                check_TRTP12.Checked = (sensitivity & DATA_TRTP12) > 0 ? true : false;
+                check_TRTP12.Checked = (sensitivity & DATA_TRTP12) > 0;
                 check_TRTP12.CheckState = (sensitivity & DATA_TRTP12) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
                 CheckBox check_TRTP19 = this.Controls.Find("checkBox_SpeedLast168hVdo" + section, true)[0] as CheckBox;
-                check_TRTP19.Checked = (sensitivity & DATA_TRTP19) > 0 ? true : false;
+                check_TRTP19.Checked = (sensitivity & DATA_TRTP19) > 0;
                 check_TRTP19.CheckState = (sensitivity & DATA_TRTP19) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
                 CheckBox check_TRTP13 = this.Controls.Find("checkBox_RevolutionsVdo" + section, true)[0] as CheckBox;
-                check_TRTP13.Checked = (sensitivity & DATA_TRTP13) > 0 ? true : false;
+                check_TRTP13.Checked = (sensitivity & DATA_TRTP13) > 0;
                 check_TRTP13.CheckState = (sensitivity & DATA_TRTP13) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
                 NumericUpDown numeric_DayRead = this.Controls.Find("numericUpDown_DaysToRead" + section, true)[0] as NumericUpDown;
@@ -246,10 +246,10 @@ namespace TachoReaderConfigurator
                 label_DateTo.Enabled = enable;
 
                 // read additional settings
-                checkBox_WriteCardReadTime.Checked = (config[of + 15] & DATA_CONF1) > 0 ? true : false;
+                checkBox_WriteCardReadTime.Checked = (config[of + 15] & DATA_CONF1) > 0;
                 checkBox_WriteCardReadTime.CheckState = (config[of + 15] & DATA_CONF1) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
-                checkBox_EnableSelectButton.Checked = (config[of + 15] & DATA_CONF2) > 0 ? true : false;
+                checkBox_EnableSelectButton.Checked = (config[of + 15] & DATA_CONF2) > 0;
                 checkBox_EnableSelectButton.CheckState = (config[of + 15] & DATA_CONF2) > 0 ? CheckState.Checked : CheckState.Unchecked;
 
                 // Bits 2-5 give an extension index from 0 to 15. For example, 0x14 gives (0x14 &
@@ -290,11 +290,11 @@ namespace TachoReaderConfigurator
         public void SetDefaultConfig(ref byte[] config)
         {
 
-            UInt32[] channelSensitivities = new UInt32[4];
-            byte[] readType = new byte[4];
-            ushort[] daysToRead = new ushort[4];
-            int[] timeStart = new int[4];
-            int[] timeStop = new int[4];
+            UInt32[] channelSensitivities = new UInt32[SectionsNumber];
+            byte[] readType = new byte[SectionsNumber];
+            ushort[] daysToRead = new ushort[SectionsNumber];
+            int[] timeStart = new int[SectionsNumber];
+            int[] timeStop = new int[SectionsNumber];
             byte additionalOptions = 0;
 
             // time is start of the day
@@ -372,7 +372,7 @@ namespace TachoReaderConfigurator
 
             // Defaults are written for all four sections, using the same layout that
             // ConfigToControls reads.
-            for (int cfgSection = 0; cfgSection < 4; cfgSection++)
+            for (int cfgSection = 0; cfgSection < SectionsNumber; cfgSection++)
             {
                 int of = cfgSection * SectionSize;
 
@@ -404,7 +404,7 @@ namespace TachoReaderConfigurator
             }
 
             // copy other settings to newConfig
-            for (int i = 80; i < 80 + 11; i++)
+            for (int i = DeviceInfoIndex; i < UniqueIdIndex; i++)
             {
                 config[i] = currentConfig[i];
             }
@@ -501,7 +501,7 @@ namespace TachoReaderConfigurator
             // The text turns red at 99% or more.
             progressBar_FreeSpace.FontColor = binaryUsage >= 99.0 ? Color.Red : Color.FromArgb(64, 64, 64);
             // The fractional part is dropped after conversion for the bar, so 75.4 shows as 75.
-            progressBar_FreeSpace.Value = (int)Convert.ToInt16(binaryUsage);
+            progressBar_FreeSpace.Value = Convert.ToInt16(binaryUsage);
             progressBar_FreeSpace.Text = driveLabelText;
             progressBar_FreeSpace.Invalidate();
         }
@@ -648,7 +648,7 @@ namespace TachoReaderConfigurator
                     MessageBox.Show(text_ConfigFileSaveText, text_ConfigFileSaveHeadText, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // After a successful write, only the first 110 bytes are copied into
                     // currentConfig.
-                    Buffer.BlockCopy(newConfig, 0, currentConfig, 0, 110);
+                    Buffer.BlockCopy(newConfig, 0, currentConfig, 0, UnlockCodeIndex);
                     EnableSaveOption(false);
                     pictureBox_Logo.Focus();
                 }
@@ -659,7 +659,7 @@ namespace TachoReaderConfigurator
         private void VerifySettingsTimeRange()
         {
             Label label;
-            int sections = deviceType == DeviceType.Trb ? 3 : 3;
+            int sections = deviceType == DeviceType.Trb ? TrbTabNumber : TrcTabNumber;
             for (int i = 1; i <= sections; i++)
             {
                 label = this.Controls.Find("label_DateRangeError" + i, true)[0] as Label;

@@ -437,13 +437,13 @@ namespace TachoReaderConfigurator
             else
                 return false;
             // get number of correct sections
-            int numberOfSections = ((Int32)type == (Int32)DeviceType.Trc ? TrcTabNumber : TrbTabNumber);
+            int numberOfSections = (type == DeviceType.Trc ? TrcTabNumber : TrbTabNumber);
                         
             // check if module's interface can be accepted
             byte interfaceVersion = config[DeviceFunctionIndex - 1];
             // Only interface values 1 (G2V1) and 2 (G2V2) are accepted, matching
             // READ_SMART_TACHO_G2V1 and READ_SMART_TACHO_G2V2.
-            if(interfaceVersion != 1 && interfaceVersion != 2) // G2 version v1 or v2 - correct
+            if(interfaceVersion != READ_SMART_TACHO_G2V1 && interfaceVersion != READ_SMART_TACHO_G2V2) // G2 version v1 or v2 - correct
                 return false;
 
             // Only the sections the device type uses are checked. The copied fourth section is not
@@ -592,7 +592,7 @@ namespace TachoReaderConfigurator
         public void ControlsToConfig(ref byte[] config)
         {
             // number of correct sections
-            int numberOfSections = ((Int32)deviceType == (Int32)DeviceType.Trc ? TrcTabNumber : TrbTabNumber);
+            int numberOfSections = (deviceType == DeviceType.Trc ? TrcTabNumber : TrbTabNumber);
 
             // Every byte is cleared, the unlock code and device area included. Those are refilled
             // at the end of the method: the device area from currentConfig, the unlock code only
@@ -793,12 +793,12 @@ namespace TachoReaderConfigurator
                 Array.Copy(config, 0, config, i * SectionSize, SectionSize);
             }
 
-            byte[] unlockCodeTemp = new byte[16];
+            byte[] unlockCodeTemp = new byte[UnlockCodeSize];
             // The unlock code is stored only if it is exactly 32 hex characters and parses.
             // Otherwise bytes 110..125 stay zero from the clear above.
             if (UnlockCode.Length == 2 * UnlockCodeSize)
             {
-                if (StringToByteArray(UnlockCode, 16, ref unlockCodeTemp))
+                if (StringToByteArray(UnlockCode, UnlockCodeSize, ref unlockCodeTemp))
                 {
                     Array.Copy(unlockCodeTemp, 0, config, UnlockCodeIndex, UnlockCodeSize);
                 }
