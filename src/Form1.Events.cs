@@ -391,7 +391,7 @@ namespace TachoReaderConfigurator
             }
 
             // Centres the extension and format pair in a 500 px width. Example: widths 100, 80,
-            // 100, 80 and SectionSize 40 give X = (500 - 400) / 2 = 50.
+            // 100, 80 and SectionSize 20 give X = (500 - 380) / 2 = 60.
             int X = 500;
             X -= this.label_ExtensionSelectText.Width;
             X -= this.comboBox_ExtensionSelect.Width;

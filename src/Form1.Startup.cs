@@ -195,7 +195,7 @@ namespace TachoReaderConfigurator
                 int stop = config[of + 11] << 24 | config[of + 12] << 16 | config[of + 13] << 8 | config[of + 14];
                 // The picker that moves first depends on whether the stored start is earlier or
                 // later than the shown one. Each assignment raises ValueChanged, and date checking
-                // stays off until line 239.
+                // stays off until the end of this method.
                 if (dateFrom.Value >= UnixTimeToDateTime(start))
                 {
                     dateFrom.Value = UnixTimeToDateTime(start);
@@ -500,7 +500,7 @@ namespace TachoReaderConfigurator
             }
             // The text turns red at 99% or more.
             progressBar_FreeSpace.FontColor = binaryUsage >= 99.0 ? Color.Red : Color.FromArgb(64, 64, 64);
-            // The fractional part is dropped after conversion for the bar, so 75.4 shows as 75.
+            // The percentage is rounded to a whole number for the bar, so 75.4 shows as 75.
             progressBar_FreeSpace.Value = Convert.ToInt16(binaryUsage);
             progressBar_FreeSpace.Text = driveLabelText;
             progressBar_FreeSpace.Invalidate();
