@@ -454,11 +454,7 @@ namespace TachoReaderConfigurator
                 new Point(this.checkBox_EnableSelectButton.Location.X, 556 - AdditionalSize);
 
 
-            if (this.checkBox_EnableSelectButton.Visible)
-            {
-                AdditionalSize = AdditionalSize;
-            }
-            else
+            if (!this.checkBox_EnableSelectButton.Visible)
             {
                 // A hidden select-button checkbox removes its full height from the rows below it.
                 AdditionalSize += checkBox_EnableSelectButton.Height;
